@@ -2,6 +2,7 @@ namespace Brilenor.UnityKit
 {
   using System;
   using System.Reflection;
+  using LitJson;
 
   public delegate TValue ImporterFunc<TJson, TValue>(TJson input);
   /// <summary>
@@ -11,6 +12,12 @@ namespace Brilenor.UnityKit
   internal delegate void ExporterFunc(object obj, BrilenorWr writer);
   public delegate void ExporterFunc<T>(T obj, BrilenorWr writer);
   public delegate BrilenorJW WrapperFactory();
+
+  /// <summary>
+  /// The kit's JSON writer and JSON value, taken from LitJson.
+  /// </summary>
+  public class BrilenorWr : JsonWriter { }
+  public class BrilenorJW : JsonData { }
 
   /// <summary>
   /// Position in the enclosing JSON structure: inside an array or object, or at a property or

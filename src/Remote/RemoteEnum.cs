@@ -32,4 +32,17 @@ namespace Brilenor.UnityKit.Remote
         Start,
         Stop,
     }
+
+    /// <summary>
+    /// Numbered as the matching FunctionType.
+    /// </summary>
+    public enum BrilenorCommandType
+    {
+        VIBRATE = 0,
+        ROTATE = 1,
+        INFLATION = 2,
+        THRUSTING = 3,
+        DEPTH = 4,
+        STROKE = 5,
+    }
 }
