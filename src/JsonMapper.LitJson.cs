@@ -9,15 +9,9 @@ namespace Brilenor.UnityKit
   /// Object-based forms of the generic delegates, so a single signature covers every type.
   /// </summary>
   internal delegate object ImporterFunc(object input);
-  internal delegate void ExporterFunc(object obj, BrilenorWr writer);
-  public delegate void ExporterFunc<T>(T obj, BrilenorWr writer);
-  public delegate BrilenorJW WrapperFactory();
-
-  /// <summary>
-  /// The kit's JSON writer and JSON value, taken from LitJson.
-  /// </summary>
-  public class BrilenorWr : JsonWriter { }
-  public class BrilenorJW : JsonData { }
+  internal delegate void ExporterFunc(object obj, JsonWriter writer);
+  public delegate void ExporterFunc<T>(T obj, JsonWriter writer);
+  public delegate JsonData WrapperFactory();
 
   /// <summary>
   /// Position in the enclosing JSON structure: inside an array or object, or at a property or

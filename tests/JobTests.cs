@@ -38,13 +38,13 @@ public class JobTests
             w.Write(point.position);
             w.WriteArrayEnd();
         };
-        var writer = new BrilenorWr();
+        var writer = new LitJson.JsonWriter();
         exporter(new PositionPatternValue { time = 100, position = 50 }, writer);
         Assert.Equal("[100,50]", writer.ToString());
-        Assert.Throws<LitJson.JsonException>(() => new BrilenorWr().WritePropertyName("time"));
+        Assert.Throws<LitJson.JsonException>(() => new LitJson.JsonWriter().WritePropertyName("time"));
 
-        WrapperFactory factory = () => new BrilenorJW();
-        var data = Assert.IsType<BrilenorJW>(JsonMapper.ToWrapper(() => factory(), "{\"time\":100,\"position\":50}"));
+        WrapperFactory factory = () => new LitJson.JsonData();
+        var data = Assert.IsType<LitJson.JsonData>(JsonMapper.ToWrapper(() => factory(), "{\"time\":100,\"position\":50}"));
         Assert.Equal(100, (int)data["time"]);
         Assert.Equal(50, (int)data["position"]);
     }
