@@ -26,7 +26,7 @@ namespace Brilenor.UnityKit
     Value
   }
 
-  internal struct BrilenorPMD
+  internal struct PropertyMetadata
   {
     public MemberInfo Info;
     public bool IsField;
