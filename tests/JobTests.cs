@@ -29,7 +29,7 @@ public class JobTests
     }
 
     [Fact]
-    public void JsonHooksUseTheKitsTypes()
+    public void JsonHooksUseLitJsonTypes()
     {
         ExporterFunc<PositionPatternValue> exporter = (point, w) =>
         {
